@@ -26,7 +26,7 @@ namespace Landator.Droid
 			// Set our view from the "main" layout resource
 			SetContentView (Resource.Layout.Main);
 			
-			//# launch the platform's default browser
+			// launch the platform's default browser
 			var i = new Intent (Intent.ActionView, Android.Net.Uri.Parse("https://m.appsite.example"));
 			// StartActivity sends an ACTION_VIEW intent. With NoHistory set, this screen is
 			// dropped from the back stack once the browser covers it, so Back never returns here.
